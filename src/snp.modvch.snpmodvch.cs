@@ -1382,7 +1382,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodvcal : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodvcal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1395,7 +1395,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodvcal : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodvcal : PreProcess2()", "ILBO0012", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1491,7 +1491,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodvcal : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodvcal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1504,7 +1504,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodvcal : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodvcal : PreProcess3()", "ILBO0013", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }

@@ -1570,7 +1570,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodent : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1584,7 +1584,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodent : PreProcess2()", "ILBO0012", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1685,7 +1685,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodent : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }
@@ -1699,7 +1699,7 @@ namespace snpmodvch_
             }
             catch (Exception ex)
             {
-                FillMessageObject("snpmodent : PreProcess1()", "ILBO0011", ex.Message);
+                FillMessageObject("snpmodent : PreProcess3()", "ILBO0013", ex.Message);
                 throw (new Exception(ex.Message, ex));
             }
         }

@@ -1451,10 +1451,6 @@ namespace snpmodvch_
 			}
 		}
 
-		/// <summary>
-		/// This hook logs under the PreProcess1 label and code ILBO0011, not under PreProcess2 and
-		/// ILBO0012 like its siblings. Search the message list accordingly.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1463,7 +1459,7 @@ namespace snpmodvch_
 			}
 			catch(System.Exception  ex)
 			{
-				this.FillMessageObject("snpmodmain : PreProcess1()","ILBO0011",ex.Message);
+				this.FillMessageObject("snpmodmain : PreProcess2()","ILBO0012",ex.Message);
 				throw new System.Exception(ex.Message,ex);
 
 
@@ -1477,7 +1473,7 @@ namespace snpmodvch_
 			}
 			catch(System.Exception  ex)
 			{
-				this.FillMessageObject("snpmodmain : PreProcess1()","ILBO0011",ex.Message);
+				this.FillMessageObject("snpmodmain : PreProcess2()","ILBO0012",ex.Message);
 				throw new System.Exception(ex.Message,ex);
 
 
@@ -1569,10 +1565,6 @@ namespace snpmodvch_
 			}
 		}
 
-		/// <summary>
-		/// This hook also logs under the PreProcess1 label and ILBO0011, not PreProcess3 and
-		/// ILBO0013.
-		/// </summary>
 		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1581,7 +1573,7 @@ namespace snpmodvch_
 			}
 			catch(System.Exception  ex)
 			{
-				this.FillMessageObject("snpmodmain : PreProcess1()","ILBO0011",ex.Message);
+				this.FillMessageObject("snpmodmain : PreProcess3()","ILBO0013",ex.Message);
 				throw new System.Exception(ex.Message,ex);
 
 
@@ -1595,7 +1587,7 @@ namespace snpmodvch_
 			}
 			catch(System.Exception  ex)
 			{
-				this.FillMessageObject("snpmodmain : PreProcess1()","ILBO0011",ex.Message);
+				this.FillMessageObject("snpmodmain : PreProcess3()","ILBO0013",ex.Message);
 				throw new System.Exception(ex.Message,ex);
 
 

@@ -1503,7 +1503,7 @@ namespace snpmodvch_
 			}
 			catch(Exception exc)
 			{
-				FillMessageObject("snpmodpayee : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("snpmodpayee : PreProcess2()", "ILBO0012", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 
@@ -1519,7 +1519,7 @@ namespace snpmodvch_
 			}
 			catch(Exception exc)
 			{
-				FillMessageObject("snpmodpayee : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("snpmodpayee : PreProcess2()", "ILBO0012", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 
@@ -1634,7 +1634,7 @@ namespace snpmodvch_
 			}
 			catch(Exception exc)
 			{
-				FillMessageObject("snpmodpayee : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("snpmodpayee : PreProcess3()", "ILBO0013", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 
@@ -1650,7 +1650,7 @@ namespace snpmodvch_
 			}
 			catch(Exception exc)
 			{
-				FillMessageObject("snpmodpayee : PreProcess1()", "ILBO0011", exc.Message);
+				FillMessageObject("snpmodpayee : PreProcess3()", "ILBO0013", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
 

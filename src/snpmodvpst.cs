@@ -1255,10 +1255,6 @@ namespace snpmodvch_
 				throw new Exception(exp.Message, exp);
 			}
 		}
-		/// <summary>
-		/// This and PreProcess3_After_ExecuteService record under code ILBO0011 with the text
-		/// "PreProcess1()", not under their own method's code.
-		/// </summary>
 		public bool PreProcess2_After_ExecuteService(ref Dictionary<string, object> htContextItems)
 		{
 			try
@@ -1268,7 +1264,7 @@ namespace snpmodvch_
 			}
 			catch (Exception exp)
 			{
-				FillMessageObject("snpmodvpst : PreProcess1()", "ILBO0011", exp.Message);
+				FillMessageObject("snpmodvpst : PreProcess2()", "ILBO0012", exp.Message);
 				throw new Exception(exp.Message, exp);
 			}
 		}
@@ -1281,7 +1277,7 @@ namespace snpmodvch_
 			}
 			catch (Exception exp)
 			{
-				FillMessageObject("snpmodvpst : PreProcess1()", "ILBO0011", exp.Message);
+				FillMessageObject("snpmodvpst : PreProcess2()", "ILBO0012", exp.Message);
 				throw new Exception(exp.Message, exp);
 			}
 		}
@@ -1370,7 +1366,7 @@ namespace snpmodvch_
 			}
 			catch (Exception exp)
 			{
-				FillMessageObject("snpmodvpst : PreProcess1()", "ILBO0011", exp.Message);
+				FillMessageObject("snpmodvpst : PreProcess3()", "ILBO0013", exp.Message);
 				throw new Exception(exp.Message, exp);
 			}
 		}
@@ -1383,7 +1379,7 @@ namespace snpmodvch_
 			}
 			catch (Exception exp)
 			{
-				FillMessageObject("snpmodvpst : PreProcess1()", "ILBO0011", exp.Message);
+				FillMessageObject("snpmodvpst : PreProcess3()", "ILBO0013", exp.Message);
 				throw new Exception(exp.Message, exp);
 			}
 		}
