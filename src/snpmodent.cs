@@ -32,8 +32,7 @@ namespace snpmodvch_
             {
                 // Returns null for every control ID, so callers never receive an IControl from
                 // this member.
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -56,8 +55,7 @@ namespace snpmodvch_
             try
             {
                 // Returns the empty string, never null, for every link, item and instance.
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -108,8 +106,7 @@ namespace snpmodvch_
             try
             {
                 // Returns null for every variable name.
-                IGlobalVariable ctlGlobVar = null;
-                return ctlGlobVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -145,8 +142,7 @@ namespace snpmodvch_
             {
                 // Reports exactly one instance for every link and data item, whatever the
                 // arguments.
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -719,8 +715,7 @@ namespace snpmodvch_
             {
                 // Returns null, the same as the interface GetControl. sControlID is by ref, so
                 // assigning to it would change the caller's ID.
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -735,8 +730,7 @@ namespace snpmodvch_
             try
             {
                 // Hashtable twin; same null result.
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -752,8 +746,7 @@ namespace snpmodvch_
             try
             {
                 // GetControl_End also returns null for every ID.
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -767,8 +760,7 @@ namespace snpmodvch_
         {
             try
             {
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -784,8 +776,7 @@ namespace snpmodvch_
             {
                 // Even the error-handler hook returns null, so a caller that expects a control
                 // here gets none.
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -799,8 +790,7 @@ namespace snpmodvch_
         {
             try
             {
-                IControl ctlWebControl = null;
-                return ctlWebControl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -817,8 +807,7 @@ namespace snpmodvch_
             {
                 // Returns "" for every item. Every parameter is by ref, so nInstance or
                 // sDataItemName could be changed for the caller.
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -832,8 +821,7 @@ namespace snpmodvch_
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -849,8 +837,7 @@ namespace snpmodvch_
             try
             {
                 // Same "" result at the End stage.
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -864,8 +851,7 @@ namespace snpmodvch_
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -880,8 +866,7 @@ namespace snpmodvch_
             try
             {
                 // ErrHdlr stage: "" again, with exx available by ref.
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -895,8 +880,7 @@ namespace snpmodvch_
         {
             try
             {
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception ex)
             {
@@ -912,8 +896,7 @@ namespace snpmodvch_
             try
             {
                 // One instance at every stage, matching the interface member.
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -927,8 +910,7 @@ namespace snpmodvch_
         {
             try
             {
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -944,8 +926,7 @@ namespace snpmodvch_
             try
             {
                 // End stage: the count stays at 1.
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -959,8 +940,7 @@ namespace snpmodvch_
         {
             try
             {
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -975,8 +955,7 @@ namespace snpmodvch_
             try
             {
                 // ErrHdlr stage: the count stays at 1.
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -990,8 +969,7 @@ namespace snpmodvch_
         {
             try
             {
-                long nDataItemInsCnt = 1;
-                return nDataItemInsCnt;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -1102,8 +1080,7 @@ namespace snpmodvch_
             {
                 // An overload of the interface GetVariable, told apart by its two ref parameters;
                 // it also returns null.
-                IGlobalVariable ctlGlobVar = null;
-                return ctlGlobVar;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1118,8 +1095,7 @@ namespace snpmodvch_
             try
             {
                 // Hashtable twin; returns null.
-                IGlobalVariable ctlGlobVar = null;
-                return ctlGlobVar;
+                return null;
             }
             catch (Exception ex)
             {

@@ -20,9 +20,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -43,10 +41,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -98,9 +93,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable objVariable=null;
-
-				return objVariable;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -138,12 +131,9 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
 				// The count is fixed at 1 rather than 0, so callers never see an empty set from
 				// this default.
-				iInstances = 1;
-			return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -245,9 +235,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sURL ="";
-				
-				return sURL;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -285,10 +273,9 @@ namespace snpmodvch_
 		{
 			try
 			{
-				// The value is typed as object, so true is boxed. Callers that cast to bool get
+				// The return type is object, so true is boxed. Callers that cast to bool get
 				// true, and callers that test for null see a non-null value.
-				object sValue=true;
-				return sValue;
+				return true;
 			}
 			catch(System.Exception ex)
 			{
@@ -645,9 +632,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -660,9 +645,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -675,9 +658,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -690,9 +671,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -705,9 +684,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -720,9 +697,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 Ramco.VW.RT.Web.Controls.IControl oControl=null;
-
-				return oControl;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -738,10 +713,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -754,10 +726,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -770,10 +739,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -786,10 +752,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -802,10 +765,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -818,10 +778,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sDataItem="";
-
-
-				return sDataItem;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -839,10 +796,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
-				 iInstances = 1;
-				return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -855,10 +809,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
-				 iInstances = 1;
-				return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -871,10 +822,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
-				 iInstances = 1;
-				return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -887,10 +835,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
-				 iInstances = 1;
-				return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -903,10 +848,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
-				 iInstances = 1;
-				return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -919,10 +861,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				 long iInstances;
-
-				 iInstances = 1;
-				return iInstances;
+				return 1;
 			}
 			catch(System.Exception ex)
 			{
@@ -1021,9 +960,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable objVariable=null;
-
-				return objVariable;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -1036,9 +973,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				Ramco.VW.RT.Web.Controls.IGlobalVariable objVariable=null;
-
-				return objVariable;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -1657,9 +1592,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -1672,9 +1605,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -1687,9 +1618,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -1702,9 +1631,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(System.Exception ex)
 			{
@@ -1717,9 +1644,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(System.Exception exx)
 			{
@@ -1732,9 +1657,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				object sValue=null;
-
-				return sValue;
+				return null;
 			}
 			catch(System.Exception exx)
 			{
@@ -1945,9 +1868,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sURL = "";
-
-				return sURL;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -1961,8 +1882,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sURL = "";
-				return sURL;
+				return "";
 			}
 			catch(System.Exception ex)
 			{
@@ -1975,9 +1895,7 @@ namespace snpmodvch_
 		{
 			try
 			{
-				string sURL = "";
-
-				return sURL;
+				return "";
 			}
 			catch(System.Exception exx)
 			{
