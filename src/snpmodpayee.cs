@@ -40,7 +40,6 @@ namespace snpmodvch_
 				// look at InnerException. Every catch in this class that rethrows does the same.
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -57,7 +56,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -75,7 +73,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -92,7 +89,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -109,7 +105,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -130,7 +125,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public long GetDataItemInstances(string sLinkID, string sDataItemName)
@@ -146,7 +140,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -166,7 +159,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public bool PreProcess2()
@@ -184,7 +176,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public bool PreProcess3()
@@ -201,7 +192,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		/// <summary>
@@ -217,7 +207,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -234,11 +223,10 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
-		/// Has no finally, unlike its neighbours. Errors are reported under ILBO0017.
+		/// Errors are reported under ILBO0017.
 		/// </summary>
 		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
 		{
@@ -267,7 +255,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -283,7 +270,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 
 		public object GetContextValue(string sContextName)
@@ -298,7 +284,6 @@ namespace snpmodvch_
 				FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -318,7 +303,6 @@ namespace snpmodvch_
 				 // never reaches the session message list from this class.
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public bool Constructor_Start(ref Hashtable htContextItems)
@@ -331,7 +315,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public bool Constructor_After_AddViewInfo(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -343,7 +326,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
@@ -356,7 +338,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public bool Constructor_After_InitializeControls(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -368,7 +349,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
@@ -381,7 +361,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public bool Constructor_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -393,7 +372,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public bool Constructor_End(ref Hashtable htContextItems)
@@ -406,7 +384,6 @@ namespace snpmodvch_
 			{
 				 throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/// <summary>
 		/// Initialisation hooks report under ILBO0001, the code for InitializeControls, and then
@@ -423,7 +400,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : InitializeControls()", "ILBO0001", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void InitializeControls_Start(ref Hashtable htContextItems)
@@ -437,7 +413,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : InitializeControls()", "ILBO0001", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void InitializeControls_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -450,7 +425,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : InitializeControls()", "ILBO0001", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void InitializeControls_End(ref Hashtable htContextItems)
@@ -464,7 +438,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : InitializeControls()", "ILBO0001", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/// <summary>
 		/// The failing exception arrives by ref in exx and is left unchanged. This catch only
@@ -481,7 +454,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : InitializeControls()", "ILBO0001", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -495,7 +467,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : InitializeControls()", "ILBO0001", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/****************************End Init action handlers*********************************************/
 
@@ -509,7 +480,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void ResetControls_Start(ref Hashtable htContextItems)
@@ -522,7 +492,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void ResetControls_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -534,7 +503,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void ResetControls_End(ref Hashtable htContextItems)
@@ -547,7 +515,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void ResetControls_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception exx)
 		{
@@ -559,7 +526,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
@@ -572,7 +538,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ResetControls()", "ILBO0002", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 	/*****************************End of Reset Action handlers*********************************************/
 
@@ -586,7 +551,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void AddViewInfo_Start(ref Hashtable htContextItems)
@@ -599,7 +563,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/// <summary>
 		/// The session manager and context arrive by ref. Reassigning them here would change what
@@ -615,7 +578,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -628,7 +590,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void AddViewInfo_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
 		{
@@ -640,7 +601,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
@@ -653,7 +613,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void AddViewInfo_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
 		{
@@ -665,7 +624,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
@@ -678,7 +636,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : AddViewInfo()", "ILBO0003", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 
@@ -694,7 +651,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
@@ -708,7 +664,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
 		{
@@ -721,7 +676,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
@@ -735,7 +689,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID, ref Exception exx)
 		{
@@ -748,7 +701,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
@@ -762,7 +714,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/**************************** End of GetContrl action handlers **********************************/
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -776,7 +727,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
 		{
@@ -789,7 +739,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -803,7 +752,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
 		{
@@ -816,7 +764,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception exx)
 		{
@@ -829,7 +776,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
@@ -843,7 +789,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/************************************* End of GetValue Action handlers *****************************************/
 		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -859,7 +804,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
@@ -874,7 +818,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -889,7 +832,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
 		{
@@ -903,7 +845,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception exx)
@@ -918,7 +859,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
@@ -933,7 +873,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/************************************ End of GetRecordCount action handlers *************************************/
 
@@ -948,7 +887,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
@@ -963,7 +901,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -977,7 +914,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
 		{
@@ -991,7 +927,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1005,7 +940,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
@@ -1020,7 +954,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/*************************************** End of Setvalue action handlers **************************************/
 		public IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1034,7 +967,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 
 		public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
@@ -1048,7 +980,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 			/**************************  Global Variable Action handlers ***************************************/
 		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1069,7 +1000,6 @@ namespace snpmodvch_
 				// return value. The plain PerformTask still rethrows.
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
@@ -1085,7 +1015,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 		/// <summary>
 		/// The context, session manager, message object, launcher and data broker all arrive by
@@ -1104,7 +1033,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
@@ -1120,7 +1048,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
 		{
@@ -1135,7 +1062,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
@@ -1151,7 +1077,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 		/// <summary>
 		/// bServiceResult arrives by ref, so assigning it would change the caller's copy of the
@@ -1170,7 +1095,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
@@ -1186,7 +1110,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
@@ -1202,7 +1125,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
@@ -1218,7 +1140,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 		/// <summary>
 		/// The exception being handled arrives by ref in ex. The handler returns true and leaves it
@@ -1237,7 +1158,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 
 		public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
@@ -1253,7 +1173,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exc.Message);
 				return false;
 			}
-			finally{}
 		}
 		/// <summary>
 		/// The screen information node arrives by ref, so assigning it would replace the caller's
@@ -1270,7 +1189,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
 		{
@@ -1283,7 +1201,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1296,7 +1213,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
 		{
@@ -1309,7 +1225,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1322,7 +1237,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1336,7 +1250,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
 		{
@@ -1349,7 +1262,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
@@ -1363,7 +1275,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/****************************** End of Update Action handlers ***********************************/
 		public  bool PreProcess1_Start( ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1379,7 +1290,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess1_Start( ref Hashtable htContextItems)
@@ -1395,7 +1305,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess1_End( ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1411,7 +1320,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		public  bool PreProcess1_End( ref Hashtable htContextItems)
 		{
@@ -1426,7 +1334,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess1_ErrHdlr( ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1442,7 +1349,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		public  bool PreProcess1_ErrHdlr( ref Hashtable htContextItems, ref Exception ex)
 		{
@@ -1457,7 +1363,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		/*********************************** End of Preprocess Action handlers ********************************/
 		public  bool PreProcess2_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1474,7 +1379,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess2_Start(ref Hashtable htContextItems)
@@ -1491,7 +1395,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1507,7 +1410,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
@@ -1523,7 +1425,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		public  bool PreProcess2_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1539,7 +1440,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess2_End(ref Hashtable htContextItems)
@@ -1556,7 +1456,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess2_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1573,7 +1472,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
@@ -1590,7 +1488,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		/******************************************** End of PreProcess2 Action handlers ************************************/
 		public  bool PreProcess3_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1606,7 +1503,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess3_Start(ref Hashtable htContextItems)
@@ -1622,7 +1518,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1638,7 +1533,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
@@ -1654,7 +1548,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		public  bool PreProcess3_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1669,7 +1562,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess3_End(ref Hashtable htContextItems)
@@ -1685,7 +1577,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess3_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
@@ -1702,7 +1593,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 
 		public  bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
@@ -1719,7 +1609,6 @@ namespace snpmodvch_
 				throw new Exception(exc.Message, exc);
 			}
 
-			finally{}
 		}
 		/******************************************* End of Preprocess3 Action handlers ****************************/
 		public object GetContextValue_Start(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1734,7 +1623,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
@@ -1748,7 +1636,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public object GetContextValue_End(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1761,7 +1648,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
@@ -1775,7 +1661,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public object GetContextValue_ErrHdlr(ref string sContextName, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
 		{
@@ -1788,7 +1673,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
@@ -1802,7 +1686,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/******************************** End of GetContextValue action Handlers ******************************************/
 		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1815,7 +1698,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 
 		public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
@@ -1828,7 +1710,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1840,7 +1721,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 
 		public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
@@ -1853,7 +1733,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
 		{
@@ -1865,7 +1744,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 
 		public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
@@ -1878,7 +1756,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exc.Message);
 				throw new Exception(exc.Message,exc);
 			}
-			finally{}
 		}
 		/******************************** End of Setcontextvalue action Handlers *******************************/
 		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
@@ -1892,7 +1769,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1906,7 +1782,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
 		{
@@ -1919,7 +1794,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
@@ -1933,7 +1807,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
 		{
@@ -1946,7 +1819,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
@@ -1960,7 +1832,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/********************************** End of GetData Action handlers *****************************/
 		public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
@@ -2010,7 +1881,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public string GetDisplayURL_End(ref string sTabName)
@@ -2025,7 +1895,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
@@ -2040,7 +1909,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/***************************** End of GetDisplayURL action Handlers ***************************/
 
@@ -2059,7 +1927,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 
 		/// <summary>
@@ -2076,7 +1943,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/// <summary>
 		/// Receives the service error by ref. The handler returns true and leaves the error as it
@@ -2093,7 +1959,6 @@ namespace snpmodvch_
 				FillMessageObject("snpmodpayee : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exc.Message);
 				throw new Exception(exc.Message, exc);
 			}
-			finally{}
 		}
 		/******************************** End of ExecuteService Action Handlers ***********************************/
 		public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
