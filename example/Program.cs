@@ -44,7 +44,7 @@ public static class Host
 			Run((IILBO)oScreen, (IContext)oScreen, (IIlboCallOut)oScreen, oSessionManager);
 			((IIlboCallOut)oScreen).FillMessageObject("example : Main", "EX0001", "A message from the example");
 			foreach (string[] asMessage in ((Message)oSessionManager.GetMessageObject()).Messages)
-				Console.WriteLine("12 session message: " + string.Join(" | ", Array.ConvertAll(asMessage, Show)));
+				Console.WriteLine("session message: " + string.Join(" | ", Array.ConvertAll(asMessage, Show)));
 		}
 		finally
 		{
@@ -82,20 +82,20 @@ public static class Host
 		bool bAfterView = oHooks.Constructor_After_AddViewInfo(ref htItems);
 		oHooks.InitializeControls_Start(ref htItems);
 		oHooks.InitializeControls_End(ref htItems);
-		Print("1 construct", bStart, bAfterView, oHooks.Constructor_After_InitializeControls(ref htItems), oHooks.Constructor_End(ref htItems));
+		Print("construct", bStart, bAfterView, oHooks.Constructor_After_InitializeControls(ref htItems), oHooks.Constructor_End(ref htItems));
 
 		oHooks.ResetControls_Start(ref htItems);
 		oScreen.ResetControls();
 		oHooks.ResetControls_End(ref htItems);
-		Console.WriteLine("2 reset controls: done");
+		Console.WriteLine("reset controls: done");
 
-		Print("3 controls and variables", oHooks.GetControl_Start(ref htItems, ref sControl), oScreen.GetControl(sControl),
+		Print("controls and variables", oHooks.GetControl_Start(ref htItems, ref sControl), oScreen.GetControl(sControl),
 			oHooks.GetControl_End(ref htItems, ref sControl), oScreen.GetVariable(sName), oHooks.GetVariable(ref sName, ref htItems));
 
 		oHooks.SetDataItem_Start(ref sLink, ref sItem, ref nInstance, ref sValue, ref htItems);
 		oScreen.SetDataItem(sLink, sItem, nInstance, sValue);
 		oHooks.SetDataItem_End(ref sLink, ref sItem, ref nInstance, ref sValue, ref htItems);
-		Print("4 data items", oHooks.GetDataItem_Start(ref sLink, ref sItem, ref nInstance, ref htItems), oScreen.GetDataItem(sLink, sItem, nInstance),
+		Print("data items", oHooks.GetDataItem_Start(ref sLink, ref sItem, ref nInstance, ref htItems), oScreen.GetDataItem(sLink, sItem, nInstance),
 			oHooks.GetDataItem_End(ref sLink, ref sItem, ref nInstance, ref htItems), oHooks.GetDataItemInstances_Start(ref sLink, ref sItem, ref htItems),
 			oScreen.GetDataItemInstances(sLink, sItem), oHooks.GetDataItemInstances_End(ref sLink, ref sItem, ref htItems));
 
@@ -112,9 +112,9 @@ public static class Host
 		oHooks.GetTaskData_Start(ref sTab, ref sTask, ref oNode);
 		oScreen.GetTaskData(sTab, sTask, oNode);
 		oHooks.GetTaskData_End(ref sTab, ref sTask, ref oNode);
-		Print("5 screen data", oNode.OuterXml, oHooks.GetDisplayURL_Start(ref sTab), oScreen.GetDisplayURL(sTab), oHooks.GetDisplayURL_End(ref sTab));
+		Print("screen data", oNode.OuterXml, oHooks.GetDisplayURL_Start(ref sTab), oScreen.GetDisplayURL(sTab), oHooks.GetDisplayURL_End(ref sTab));
 
-		Print("6 pre-processing", oHooks.PreProcess1_Start(ref htItems), oScreen.PreProcess1(), oHooks.PreProcess1_End(ref htItems),
+		Print("pre-processing", oHooks.PreProcess1_Start(ref htItems), oScreen.PreProcess1(), oHooks.PreProcess1_End(ref htItems),
 			oHooks.PreProcess2_Start(ref htItems), oScreen.PreProcess2(), oHooks.PreProcess2_After_ExecuteService(ref htItems), oHooks.PreProcess2_End(ref htItems),
 			oHooks.PreProcess3_Start(ref htItems), oScreen.PreProcess3(), oHooks.PreProcess3_After_ExecuteService(ref htItems), oHooks.PreProcess3_End(ref htItems));
 
@@ -125,17 +125,17 @@ public static class Host
 		bool bServiceEnd = oHooks.ExecuteService_End(ref sService);
 		bool bTaskAfter = oHooks.PerformTask_After_ExecuteService(sControl, "click", "", out sURL, ref htItems, ref oContext, ref oSessionManager, ref oMessage, ref oLauncher, ref oBroker, ref bResult);
 		bool bTask = oScreen.PerformTask(sControl, "click", "", out string sTaskURL);
-		Print("7 task", bTaskStart, bTaskContext, bTaskBefore, bTaskAfter, bTask, sTaskURL,
+		Print("task", bTaskStart, bTaskContext, bTaskBefore, bTaskAfter, bTask, sTaskURL,
 			oHooks.PerformTask_End(sControl, "click", "", out sURL, ref htItems, ref oContext, ref oSessionManager, ref oMessage, ref oLauncher, ref oBroker, ref bResult), sURL);
-		Print("8 service", bServiceStart, bServiceEnd);
+		Print("service", bServiceStart, bServiceEnd);
 
 		oHooks.SetContextValue_Start(ref sName, ref oValue, ref htItems);
 		oContext.SetContextValue(sName, oValue);
 		oHooks.SetContextValue_End(ref sName, ref oValue, ref htItems);
-		Print("9 context values", oHooks.GetContextValue_Start(ref sName, ref htItems), oContext.GetContextValue(sName), oHooks.GetContextValue_End(ref sName, ref htItems));
+		Print("context values", oHooks.GetContextValue_Start(ref sName, ref htItems), oContext.GetContextValue(sName), oHooks.GetContextValue_End(ref sName, ref htItems));
 
 		IAsyncResult oAsync = null;
-		Print("10 asynchronous", oHooks.BeginPerformTask_Start(null, null, ref htItems),
+		Print("asynchronous", oHooks.BeginPerformTask_Start(null, null, ref htItems),
 			oHooks.BeginPerformTask_After_Context(null, null, ref htItems, ref oContext, ref oSessionManager, ref oMessage, ref oLauncher, ref oBroker),
 			oHooks.BeginPerformTask_Before_ExecuteService(null, null, ref htItems, ref oContext, ref oSessionManager, ref oMessage, ref oLauncher, ref oBroker),
 			oHooks.BeginExecuteService_Start(null, null),
@@ -154,7 +154,7 @@ public static class Host
 		oHooks.GetScreenData_ErrHdlr(ref sTab, ref oNode, ref htItems, ref oError);
 		oHooks.GetTaskData_ErrHdlr(ref sTab, ref sTask, ref oNode, ref oError);
 		oHooks.SetContextValue_ErrHdlr(ref sName, ref oValue, ref htItems, ref oError);
-		Print("11 error handlers", oHooks.GetControl_ErrHdlr(ref htItems, ref sControl, ref oError),
+		Print("error handlers", oHooks.GetControl_ErrHdlr(ref htItems, ref sControl, ref oError),
 			oHooks.GetDataItem_ErrHdlr(ref sLink, ref sItem, ref nInstance, ref htItems, ref oError),
 			oHooks.GetDataItemInstances_ErrHdlr(ref sLink, ref sItem, ref htItems, ref oError),
 			oHooks.PerformTask_ErrHdlr(sControl, "click", "", out sURL, ref htItems, ref oError), sURL,
